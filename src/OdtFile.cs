@@ -31,8 +31,6 @@ public class OdtFile
 
             foreach (XmlElement userDefinedTag in userDefinedTags)
             {
-                var dataType = userDefinedTag.Attributes["value-type"]?.InnerText;
-
                 // A user-defined field without a meta:name attribute throws NullReferenceException
                 // here. The element's text becomes Label, and duplicate names are all kept in
                 // document order.
