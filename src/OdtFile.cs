@@ -18,7 +18,7 @@ public class OdtFile
         {
             textDocument.Load(odtFile.FullName);
 
-            var metaFields = new List<KeyValueModel<string>>(); // KeyValue
+            var metaFields = new List<KeyValueModel<string>>();
 
             var userDefinedTags =
                 textDocument.DocumentMetadata.Meta?.SelectNodes("//meta:user-defined", textDocument.NamespaceManager);
